@@ -9,6 +9,84 @@ namespace ASP {
     
     public partial class changepassword_aspx : sbm.ChangePassword, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control158() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">Door to Door Collection</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20622, 210, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control159() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">   Data Entry</span>");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20883, 52, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA6() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.A6 = @__ctrl;
+            @__ctrl.ID = "A6";
+            @__ctrl.HRef = "dataentrydc.aspx";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control159();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20832, 107, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control160() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20939, 39, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control161() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">   Data Updation</span>");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 21033, 55, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA23() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.A23 = @__ctrl;
+            @__ctrl.ID = "A23";
+            @__ctrl.HRef = "dataentrydcedit.aspx";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control161();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20978, 114, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control162() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 21092, 18, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control163() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">   Report</span>");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 21159, 50, true });
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Builds the report link in the dd6 dropdown. The field A13 is set before the ID and href,
         /// so page code sees this same instance once this method returns.
@@ -743,6 +821,105 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl1);
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 23978, 110, false });
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control196() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 24088, 43, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldd10() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("li");
+            this.dd10 = @__ctrl;
+            @__ctrl.ID = "dd10";
+            @__ctrl.Attributes["class"] = "dropdown";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control190();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl2;
+            @__ctrl2 = this.__BuildControlA28();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control192();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl4;
+            @__ctrl4 = this.__BuildControlA29();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control194();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl6;
+            @__ctrl6 = this.__BuildControlA30();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control196();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 23428, 708, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(changepassword_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<title>Change Password</title>\r\n</head>\r\n<body>\r\n\t<ul id=\"accordion-menu\">\r\n\t\t\t\t\t"));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
+            @__ctrl1 = this.__BuildControldd6();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control165();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl3;
+            @__ctrl3 = this.__BuildControldd7();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control173();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5;
+            @__ctrl5 = this.__BuildControldd8();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control181();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl7;
+            @__ctrl7 = this.__BuildControldd9();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control189();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl9;
+            @__ctrl9 = this.__BuildControldd10();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t</ul>\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = ASP.changepassword_aspx.__PageInspector_LoadHelper("SetTraceData");
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
+            System.Type helperClass = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false);
+            if ((helperClass != null)) {
+                return helperClass.GetMethod(helperName);
+            }
+            return null;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if ((__PageInspector_SetTraceDataMethod != null)) {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
         }
     }
 }
